@@ -1,0 +1,3 @@
+namespace Volo.CmsKit.Localization;
+
+public class CmsKitResource;

@@ -1,0 +1,3 @@
+namespace Volo.CmsKit.Pro.Admin.Web.Pages.CmsKit;
+
+public class IndexModel : PageModel;
