@@ -1,9 +1,22 @@
 using Microsoft.Extensions.FileProviders;
 using Volo.Abp.AspNetCore.Mvc.UI.Layout;
 
+List<Newsletter> newsletters = [];
 var builder = WebApplication.CreateBuilder(args);
-builder.Services.AddScoped<IPageLayout, PageLayout>().AddRazorPages().AddViewLocalization();
+builder.Services.AddScoped<IPageLayout, PageLayout>().AddSingleton(newsletters).AddRazorPages().AddViewLocalization();
 var app = builder.Build();
 app.UseStaticFiles().UseStaticFiles(new StaticFileOptions { FileProvider = new PhysicalFileProvider(Path.GetFullPath("node_modules")), RequestPath = "/libs" });
 app.MapRazorPages();
+var api = app.MapGroup("/api/cms-kit-admin").DisableAntiforgery();
+api.MapGet("newsletter", (string emailAddress = "", string preference = "", string source = "") =>
+    newsletters.Where(n => n.EmailAddress.Contains(emailAddress) && n.Source.Contains(source) && (preference == "" || n.Preference == preference)));
+api.MapPost("newsletter/import-csv", (IFormFile file) =>
+{
+    var imported = new StreamReader(file.OpenReadStream()).ReadToEnd().Split('\n', StringSplitOptions.RemoveEmptyEntries)
+        .Skip(1).Select(line => line.Split(',')).Select(f => new Newsletter(f[0], f[1], f[2])).ToList();
+    newsletters.AddRange(imported);
+    return imported;
+});
 app.Run();
+
+public record Newsletter(string EmailAddress, string Preference, string Source);

@@ -1,0 +1,1 @@
+var cmsKitProAdmin = (type, url, data) => $.ajax({ type, url: '/api/cms-kit-admin/' + url, data, contentType: 'application/json' });
