@@ -2,6 +2,7 @@ using Microsoft.Extensions.FileProviders;
 using Volo.Abp.AspNetCore.Mvc.UI.Layout;
 
 List<Newsletter> newsletters = [];
+List<Poll> polls = [];
 var builder = WebApplication.CreateBuilder(args);
 builder.Services.AddScoped<IPageLayout, PageLayout>().AddSingleton(newsletters).AddRazorPages().AddViewLocalization();
 var app = builder.Build();
@@ -17,6 +18,10 @@ api.MapPost("newsletter/import-csv", (IFormFile file) =>
     newsletters.AddRange(imported);
     return imported;
 });
+api.MapGet("polls", (string filter = "") => polls.Where(p => p.Question.Contains(filter, StringComparison.OrdinalIgnoreCase)));
+api.MapPost("polls", (Poll poll) => polls.Add(poll with { Id = Guid.NewGuid() }));
+api.MapPut("polls/{id}", (Guid id, Poll poll) => polls[polls.FindIndex(p => p.Id == id)] = poll with { Id = id });
 app.Run();
 
 public record Newsletter(string EmailAddress, string Preference, string Source);
+public record Poll(Guid Id, string Question, string Code, List<string> Options);

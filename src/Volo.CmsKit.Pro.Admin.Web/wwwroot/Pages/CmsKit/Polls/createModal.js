@@ -1,0 +1,1 @@
+var createModal = saved => editModal({ options: [] }, saved);

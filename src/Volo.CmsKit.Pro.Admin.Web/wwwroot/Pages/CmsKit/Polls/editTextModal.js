@@ -1,0 +1,4 @@
+function editTextModal(text, saved) {
+    text = prompt('Option', text);
+    if (text) saved(text);
+}
