@@ -13,7 +13,7 @@ api.MapGet("newsletter", (string emailAddress = "", string preference = "", stri
     newsletters.Where(n => n.EmailAddress.Contains(emailAddress) && n.Source.Contains(source) && (preference == "" || n.Preference == preference)));
 api.MapPost("newsletter/import-csv", (IFormFile file) =>
 {
-    var imported = new StreamReader(file.OpenReadStream()).ReadToEnd().Split('\n', StringSplitOptions.RemoveEmptyEntries)
+    var imported = new StreamReader(file.OpenReadStream()).ReadToEnd().Split(['\r', '\n'], StringSplitOptions.RemoveEmptyEntries)
         .Skip(1).Select(line => line.Split(',')).Select(f => new Newsletter(f[0], f[1], f[2])).ToList();
     newsletters.AddRange(imported);
     return imported;
