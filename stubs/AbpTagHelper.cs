@@ -15,7 +15,7 @@ public class AbpTagHelper : TagHelper
     public override void Process(TagHelperContext context, TagHelperOutput output)
     {
         var name = context.TagName;
-        if (!name.StartsWith("abp-")) return;
+        if (!name.StartsWith("abp-") || name is "abp-script" or "abp-style") return;
         var css = name[4..] switch { "column" => "col-md", "button" => "", "input" => "form-control mb-3", "select" => "form-select mb-3", "dropdown-button" => "dropdown-toggle", var other => other };
         output.TagName = name.EndsWith("bundle") ? null : name is "abp-input" or "abp-select" or "abp-table" ? name[4..] : name.EndsWith("button") ? "button" : "div";
         if (name is "abp-select" or "abp-button") output.TagMode = TagMode.StartTagAndEndTag;
@@ -36,7 +36,6 @@ public class AbpSelectTagHelper(IHtmlGenerator generator) : SelectTagHelper(gene
 [HtmlTargetElement("abp-style")]
 public class AbpBundleTagHelper : TagHelper
 {
-    public override int Order => 1;
     public string Src { get; set; }
     public Type Type { get; set; }
 
